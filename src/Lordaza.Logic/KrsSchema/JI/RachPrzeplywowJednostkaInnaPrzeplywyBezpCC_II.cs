@@ -1,0 +1,314 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Xml.Serialization;
+
+namespace Lordaza.Logic.KrsSchema.JI
+{
+    [Serializable]
+    [GeneratedCode("System.Xml", "4.8.4084.0")]
+    [DesignerCategory("code")]
+    [XmlType(AnonymousType = true, Namespace = "http://www.mf.gov.pl/schematy/SF/DefinicjeTypySprawozdaniaFinansowe/2018/07/09/JednostkaInnaStruktury")]
+    public class RachPrzeplywowJednostkaInnaPrzeplywyBezpCC_II : TKwotyPozycji
+    {
+        private List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_1Field;
+
+        private TPozycjaSprawozdania c_II_1Field;
+
+        private List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_2Field;
+
+        private TPozycjaSprawozdania c_II_2Field;
+
+        private List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_3Field;
+
+        private TPozycjaSprawozdania c_II_3Field;
+
+        private List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_4Field;
+
+        private TPozycjaSprawozdania c_II_4Field;
+
+        private List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_5Field;
+
+        private TPozycjaSprawozdania c_II_5Field;
+
+        private List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_6Field;
+
+        private TPozycjaSprawozdania c_II_6Field;
+
+        private List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_7Field;
+
+        private TPozycjaSprawozdania c_II_7Field;
+
+        private List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_8Field;
+
+        private TPozycjaSprawozdania c_II_8Field;
+
+        private List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_9Field;
+
+        private TPozycjaSprawozdania c_II_9Field;
+
+        private List<TKwotyPozycjiSprawozdania> pozycjaUszczegolawiajaca_10Field;
+
+        public RachPrzeplywowJednostkaInnaPrzeplywyBezpCC_II()
+        {
+            this.pozycjaUszczegolawiajaca_10Field = new List<TKwotyPozycjiSprawozdania>();
+            this.c_II_9Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_9Field = new List<TKwotyPozycjiSprawozdania>();
+            this.c_II_8Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_8Field = new List<TKwotyPozycjiSprawozdania>();
+            this.c_II_7Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_7Field = new List<TKwotyPozycjiSprawozdania>();
+            this.c_II_6Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_6Field = new List<TKwotyPozycjiSprawozdania>();
+            this.c_II_5Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_5Field = new List<TKwotyPozycjiSprawozdania>();
+            this.c_II_4Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_4Field = new List<TKwotyPozycjiSprawozdania>();
+            this.c_II_3Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_3Field = new List<TKwotyPozycjiSprawozdania>();
+            this.c_II_2Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_2Field = new List<TKwotyPozycjiSprawozdania>();
+            this.c_II_1Field = new TPozycjaSprawozdania();
+            this.pozycjaUszczegolawiajaca_1Field = new List<TKwotyPozycjiSprawozdania>();
+        }
+
+        [XmlElement("PozycjaUszczegolawiajaca_1")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_1
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_1Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_1Field = value;
+            }
+        }
+
+        public TPozycjaSprawozdania C_II_1
+        {
+            get
+            {
+                return this.c_II_1Field;
+            }
+            set
+            {
+                this.c_II_1Field = value;
+            }
+        }
+
+        [XmlElement("PozycjaUszczegolawiajaca_2")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_2
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_2Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_2Field = value;
+            }
+        }
+
+        public TPozycjaSprawozdania C_II_2
+        {
+            get
+            {
+                return this.c_II_2Field;
+            }
+            set
+            {
+                this.c_II_2Field = value;
+            }
+        }
+
+        [XmlElement("PozycjaUszczegolawiajaca_3")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_3
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_3Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_3Field = value;
+            }
+        }
+
+        public TPozycjaSprawozdania C_II_3
+        {
+            get
+            {
+                return this.c_II_3Field;
+            }
+            set
+            {
+                this.c_II_3Field = value;
+            }
+        }
+
+        [XmlElement("PozycjaUszczegolawiajaca_4")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_4
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_4Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_4Field = value;
+            }
+        }
+
+        public TPozycjaSprawozdania C_II_4
+        {
+            get
+            {
+                return this.c_II_4Field;
+            }
+            set
+            {
+                this.c_II_4Field = value;
+            }
+        }
+
+        [XmlElement("PozycjaUszczegolawiajaca_5")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_5
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_5Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_5Field = value;
+            }
+        }
+
+        public TPozycjaSprawozdania C_II_5
+        {
+            get
+            {
+                return this.c_II_5Field;
+            }
+            set
+            {
+                this.c_II_5Field = value;
+            }
+        }
+
+        [XmlElement("PozycjaUszczegolawiajaca_6")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_6
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_6Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_6Field = value;
+            }
+        }
+
+        public TPozycjaSprawozdania C_II_6
+        {
+            get
+            {
+                return this.c_II_6Field;
+            }
+            set
+            {
+                this.c_II_6Field = value;
+            }
+        }
+
+        [XmlElement("PozycjaUszczegolawiajaca_7")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_7
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_7Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_7Field = value;
+            }
+        }
+
+        public TPozycjaSprawozdania C_II_7
+        {
+            get
+            {
+                return this.c_II_7Field;
+            }
+            set
+            {
+                this.c_II_7Field = value;
+            }
+        }
+
+        [XmlElement("PozycjaUszczegolawiajaca_8")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_8
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_8Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_8Field = value;
+            }
+        }
+
+        public TPozycjaSprawozdania C_II_8
+        {
+            get
+            {
+                return this.c_II_8Field;
+            }
+            set
+            {
+                this.c_II_8Field = value;
+            }
+        }
+
+        [XmlElement("PozycjaUszczegolawiajaca_9")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_9
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_9Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_9Field = value;
+            }
+        }
+
+        public TPozycjaSprawozdania C_II_9
+        {
+            get
+            {
+                return this.c_II_9Field;
+            }
+            set
+            {
+                this.c_II_9Field = value;
+            }
+        }
+
+        [XmlElement("PozycjaUszczegolawiajaca_10")]
+        public List<TKwotyPozycjiSprawozdania> PozycjaUszczegolawiajaca_10
+        {
+            get
+            {
+                return this.pozycjaUszczegolawiajaca_10Field;
+            }
+            set
+            {
+                this.pozycjaUszczegolawiajaca_10Field = value;
+            }
+        }
+    }
+}
