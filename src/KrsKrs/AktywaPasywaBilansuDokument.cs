@@ -24,7 +24,7 @@ namespace Lordaza.Logic.Krs
         {
             DateTime dataKrs = DateTime.Today;
             Dictionary<string, Object> vars = daneGl;
-            List<SpolkaIBeneficjenciApiZapytaniaTyp> beneficjenci = new List<SpolkaIBeneficjenciApiZapytaniaTyp>();
+            List<SpolkaIBeneficjenciApiZapytaniaTyp> beneficjenci = wspolnicy;
 
             if (typ == TypJednostkiKrs.Mala)
                 GenerateJednostkaMala(vars, out dataKrs);

@@ -26,7 +26,7 @@ namespace Mobevo.Business
 
         public void AddLogEx(string message, Exception e)
         {
-            Console.Error.WriteLine($"{DateTime.Now:yyyy-MM-dd HH:mm:ss} {message}: {e}");
+            Console.Error.WriteLine($"{DateTime.Now:yyyy-MM-dd HH:mm:ss} {message}: {e.GetType().Name}: {e.Message}");
         }
     }
 }

@@ -116,12 +116,12 @@ namespace Lordaza.Logic.Krs
                 if (wprowd.Item.GetType() == typeof(KrsSchema.JM.RZiSJednostkaInnaRZiSPor))
                 {
                     var rrr = (KrsSchema.JM.RZiSJednostkaInnaRZiSPor)wprowd.Item;
-                    vars.Add("kwotaZysk", rrr.J.KwotaA);
+                    vars.Add("kwotaZysk", rrr.L.KwotaA);
                 }
                 else if (wprowd.Item.GetType() == typeof(KrsSchema.JM.RZiSJednostkaInnaRZiSKalk))
                 {
                     var rrr = (KrsSchema.JM.RZiSJednostkaInnaRZiSKalk)wprowd.Item;
-                    vars.Add("kwotaZysk", rrr.J.KwotaA);
+                    vars.Add("kwotaZysk", rrr.L.KwotaA);
                 }
             }
             else if (jm.Item2.GetType() == typeof(KrsSchema.JM.RZiSJednostkaMala))

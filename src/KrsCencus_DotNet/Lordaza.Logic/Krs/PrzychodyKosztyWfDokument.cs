@@ -84,9 +84,9 @@ namespace Lordaza.Logic.Krs
                     vars.Add("sprzedazKrajowa", por.A.KwotaA);
                     vars.Add("sprzedazProdUsl", por.A.A_I.KwotaA);
                     vars.Add("sprzedazTowarow", por.A.A_IV.KwotaA);
-                    vars.Add("wynikFinansowy", por.H.KwotaA);
+                    vars.Add("wynikFinansowy", por.I.KwotaA);
 
-                    wynik = por.H.KwotaA;
+                    wynik = por.I.KwotaA;
                 }
                 else if (RZiS.Item.GetType() == typeof(Lordaza.Logic.KrsSchema.JM.RZiSJednostkaInnaRZiSKalk))
                 {
@@ -94,9 +94,9 @@ namespace Lordaza.Logic.Krs
 
                     vars.Add("sprzedazKrajowa", kalk.A.KwotaA);
                     vars.Add("sprzedazProdUsl", kalk.A.A_I.KwotaA);
-                    vars.Add("wynikFinansowy", kalk.H.KwotaA);
+                    vars.Add("wynikFinansowy", kalk.I.KwotaA);
 
-                    wynik = kalk.H.KwotaA;
+                    wynik = kalk.I.KwotaA;
                 }
             }
 
