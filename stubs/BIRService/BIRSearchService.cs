@@ -1,5 +1,5 @@
 // Stand-in for the GUS BIR client (BIRService), which can't be had here: it answers from a small
-// registry data file (Rejestr.xml beside the assembly, or the file that the setting BirRejestr names).
+// registry data file (Rejestr.xml in the program's folder, or the file that the setting BirRejestr names).
 using BIRService.Models;
 using System;
 using System.Configuration;
@@ -16,7 +16,7 @@ namespace BIRService
         public BIRSearchService(string apiKey, bool produkcja)
         {
             var plik = Environment.GetEnvironmentVariable("BirRejestr") ?? ConfigurationManager.AppSettings["BirRejestr"]
-                ?? Path.Combine(Path.GetDirectoryName(typeof(BIRSearchService).Assembly.Location), "Rejestr.xml");
+                ?? Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Rejestr.xml");
             rejestr = XElement.Load(plik);
         }
 

@@ -22,7 +22,7 @@ namespace Lordaza.Logic
             b.ReceiveTimeout = new TimeSpan(0, 10, 15);
             b.SendTimeout = new TimeSpan(0, 10, 15);
 
-            EndpointAddress ep = new EndpointAddress("https://bramka-crbr.mf.gov.pl:5058/uslugiBiznesowe/uslugiESB/AP/ApiPrzegladoweCRBR/2022/12/01");
+            EndpointAddress ep = new EndpointAddress(Mobevo.Business.ContextApp.GetSetting("CrbrAdres", "https://bramka-crbr.mf.gov.pl:5058/uslugiBiznesowe/uslugiESB/AP/ApiPrzegladoweCRBR/2022/12/01"));
             Api = new ApiPrzegladoweCRBRClient(b, ep);
         }
 
