@@ -11,7 +11,7 @@ crbr_port="${CRBR_PORT:-18443}"
 cert="${CRBR_CERT_DIR:-/var/lib/lordaza-crbr-stub}"
 if [ ! -f "$cert/cert.pem" ]; then
     mkdir -p "$cert"
-    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/O=Lordaza CRBR stub/CN=localhost" \
+    openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/O=Lordaza CRBR stub/OU=$(date +%s)/CN=localhost" \
         -addext subjectAltName=DNS:localhost -keyout "$cert/key.pem" -out "$cert/cert.pem" 2>/dev/null
     cp "$cert/cert.pem" /usr/local/share/ca-certificates/lordaza-crbr-stub.crt
     update-ca-certificates >/dev/null 2>&1
