@@ -20,7 +20,6 @@ namespace DevExpress.XtraRichEdit.API.Native
 
     public enum TextBoxSizeRule
     {
-        Auto,
         Exact
     }
 

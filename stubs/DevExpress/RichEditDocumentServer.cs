@@ -8,7 +8,6 @@ namespace DevExpress.XtraRichEdit
 {
     public enum DocumentFormat
     {
-        Undefined,
         OpenXml
     }
 

@@ -121,7 +121,7 @@ namespace Lordaza.Logic.Krs
                 else if (wprowd.Item.GetType() == typeof(KrsSchema.JM.RZiSJednostkaInnaRZiSKalk))
                 {
                     var rrr = (KrsSchema.JM.RZiSJednostkaInnaRZiSKalk)wprowd.Item;
-                    vars.Add("kwotaZysk", rrr.L.KwotaA);
+                    vars.Add("kwotaZysk", rrr.J.KwotaA);
                 }
             }
             else if (jm.Item2.GetType() == typeof(KrsSchema.JM.RZiSJednostkaMala))

@@ -94,9 +94,9 @@ namespace Lordaza.Logic.Krs
 
                     vars.Add("sprzedazKrajowa", kalk.A.KwotaA);
                     vars.Add("sprzedazProdUsl", kalk.A.A_I.KwotaA);
-                    vars.Add("wynikFinansowy", kalk.I.KwotaA);
+                    vars.Add("wynikFinansowy", kalk.H.KwotaA);
 
-                    wynik = kalk.I.KwotaA;
+                    wynik = kalk.H.KwotaA;
                 }
             }
 
