@@ -65,11 +65,11 @@ namespace DevExpress.XtraRichEdit
                 var pedzel = new XSolidBrush(XColor.FromArgb(Convert.ToInt32("FF" + kolor, 16)));
                 const double pt = 72.0 / 300.0;
                 var srodek = new XPoint((s.Offset.X + s.Size.Width / 2) * pt, (s.Offset.Y + s.Size.Height / 2) * pt);
-                var state = g.Save();
+                var stan = g.Save();
                 g.RotateAtTransform(s.RotationAngle, srodek);
                 g.DrawString(string.Concat(s.ShapeFormat.TextBox.Document.Tresc.Descendants(SubDocument.W + "t").Select(t => t.Value)),
                     new XFont("DejaVu Sans", rozmiar), pedzel, srodek, XStringFormats.Center);
-                g.Restore(state);
+                g.Restore(stan);
             }
         }
 
