@@ -121,7 +121,7 @@ namespace Lordaza.Logic.Krs
                 else if (wprowd.Item.GetType() == typeof(KrsSchema.JM.RZiSJednostkaInnaRZiSKalk))
                 {
                     var rrr = (KrsSchema.JM.RZiSJednostkaInnaRZiSKalk)wprowd.Item;
-                    vars.Add("kwotaZysk", rrr.J.KwotaA);
+                    vars.Add("kwotaZysk", rrr.O.KwotaA);
                 }
             }
             else if (jm.Item2.GetType() == typeof(KrsSchema.JM.RZiSJednostkaMala))
@@ -135,7 +135,7 @@ namespace Lordaza.Logic.Krs
                 else if (wprowd.Item.GetType() == typeof(KrsSchema.JM.RZiSJednostkaMalaRZiSKalk))
                 {
                     var rrr = (KrsSchema.JM.RZiSJednostkaMalaRZiSKalk)wprowd.Item;
-                    vars.Add("kwotaZysk", rrr.J.KwotaA);
+                    vars.Add("kwotaZysk", rrr.L.KwotaA);
                 }
             }
         }
@@ -161,7 +161,7 @@ namespace Lordaza.Logic.Krs
             else if (jm.RZiS.Item.GetType() == typeof(KrsSchema.JI.RZiSJednostkaInnaRZiSKalk))
             {
                 var rrr = (KrsSchema.JI.RZiSJednostkaInnaRZiSKalk)jm.RZiS.Item;
-                vars.Add("kwotaZysk", rrr.L.KwotaA);
+                vars.Add("kwotaZysk", rrr.O.KwotaA);
             }
         }
         #endregion generate
