@@ -111,13 +111,13 @@ namespace Lordaza.Logic.Krs
 
                     vars.Add("przychodyZeSprzedazy", Common.Functions.Converters.DecimalToString(PZiS2.A.KwotaA));
                     vars.Add("kosztyDzialalnosci", Common.Functions.Converters.DecimalToString(PZiS2.B.KwotaA));
-                    vars.Add("przychodyOperacyjne", Common.Functions.Converters.DecimalToString(PZiS2.D.KwotaA));
-                    vars.Add("kosztyOperacyjne", Common.Functions.Converters.DecimalToString(PZiS2.E.KwotaA));
-                    vars.Add("przychodyFinansowe", Common.Functions.Converters.DecimalToString(PZiS2.F.KwotaA));
-                    vars.Add("kosztyFinansowe", Common.Functions.Converters.DecimalToString(PZiS2.G.KwotaA));
-                    vars.Add("wynikBrutto", Common.Functions.Converters.DecimalToString(PZiS2.H.KwotaA));
-                    vars.Add("podatekDochodowy", Common.Functions.Converters.DecimalToString(PZiS2.I.KwotaA));
-                    vars.Add("wynikNetto", Common.Functions.Converters.DecimalToString(PZiS2.J.KwotaA));
+                    vars.Add("przychodyOperacyjne", Common.Functions.Converters.DecimalToString(PZiS2.F.KwotaA));
+                    vars.Add("kosztyOperacyjne", Common.Functions.Converters.DecimalToString(PZiS2.G.KwotaA));
+                    vars.Add("przychodyFinansowe", Common.Functions.Converters.DecimalToString(PZiS2.H.KwotaA));
+                    vars.Add("kosztyFinansowe", Common.Functions.Converters.DecimalToString(PZiS2.I.KwotaA));
+                    vars.Add("wynikBrutto", Common.Functions.Converters.DecimalToString(PZiS2.J.KwotaA));
+                    vars.Add("podatekDochodowy", Common.Functions.Converters.DecimalToString(PZiS2.K.KwotaA));
+                    vars.Add("wynikNetto", Common.Functions.Converters.DecimalToString(PZiS2.L.KwotaA));
                 }
 
                 if (ggData.Item1.GetType() == typeof(KrsSchema.JM.BilansJednostkaMala))
@@ -158,13 +158,13 @@ namespace Lordaza.Logic.Krs
 
                     vars.Add("przychodyZeSprzedazy", PZiS2.A.KwotaA);
                     vars.Add("kosztyDzialalnosci", PZiS2.B.KwotaA);
-                    vars.Add("przychodyOperacyjne", PZiS2.D.KwotaA);
-                    vars.Add("kosztyOperacyjne", PZiS2.E.KwotaA);
-                    vars.Add("przychodyFinansowe", PZiS2.G.KwotaA);
-                    vars.Add("kosztyFinansowe", PZiS2.H.KwotaA);
-                    vars.Add("wynikBrutto", PZiS2.I.KwotaA);
-                    vars.Add("podatekDochodowy", PZiS2.J.KwotaA);
-                    vars.Add("wynikNetto", PZiS2.L.KwotaA);
+                    vars.Add("przychodyOperacyjne", PZiS2.G.KwotaA);
+                    vars.Add("kosztyOperacyjne", PZiS2.H.KwotaA);
+                    vars.Add("przychodyFinansowe", PZiS2.J.KwotaA);
+                    vars.Add("kosztyFinansowe", PZiS2.K.KwotaA);
+                    vars.Add("wynikBrutto", PZiS2.L.KwotaA);
+                    vars.Add("podatekDochodowy", PZiS2.M.KwotaA);
+                    vars.Add("wynikNetto", PZiS2.O.KwotaA);
                 }
 
                 if (ggData.Item1.GetType() == typeof(KrsSchema.JM.BilansJednostkaMala))
@@ -190,17 +190,34 @@ namespace Lordaza.Logic.Krs
             vars.Add("sadMiejscowosc", ggData.WprowadzenieDoSprawozdaniaFinansowego.P_1.P_1A.Siedziba.Miejscowosc);
 
             //PZiS
-            var PZiS2 = (KrsSchema.JI.RZiSJednostkaInnaRZiSPor)ggData.RZiS.Item;
+            if (ggData.RZiS.Item.GetType() == typeof(KrsSchema.JI.RZiSJednostkaInnaRZiSPor))
+            {
+                var PZiS2 = (KrsSchema.JI.RZiSJednostkaInnaRZiSPor)ggData.RZiS.Item;
 
-            vars.Add("przychodyZeSprzedazy", PZiS2.A.KwotaA);
-            vars.Add("kosztyDzialalnosci", PZiS2.B.KwotaA);
-            vars.Add("przychodyOperacyjne", PZiS2.D.KwotaA);
-            vars.Add("kosztyOperacyjne", PZiS2.E.KwotaA);
-            vars.Add("przychodyFinansowe", PZiS2.G.KwotaA);
-            vars.Add("kosztyFinansowe", PZiS2.H.KwotaA);
-            vars.Add("wynikBrutto", PZiS2.I.KwotaA);
-            vars.Add("podatekDochodowy", PZiS2.J.KwotaA);
-            vars.Add("wynikNetto", PZiS2.L.KwotaA);
+                vars.Add("przychodyZeSprzedazy", PZiS2.A.KwotaA);
+                vars.Add("kosztyDzialalnosci", PZiS2.B.KwotaA);
+                vars.Add("przychodyOperacyjne", PZiS2.D.KwotaA);
+                vars.Add("kosztyOperacyjne", PZiS2.E.KwotaA);
+                vars.Add("przychodyFinansowe", PZiS2.G.KwotaA);
+                vars.Add("kosztyFinansowe", PZiS2.H.KwotaA);
+                vars.Add("wynikBrutto", PZiS2.I.KwotaA);
+                vars.Add("podatekDochodowy", PZiS2.J.KwotaA);
+                vars.Add("wynikNetto", PZiS2.L.KwotaA);
+            }
+            else if (ggData.RZiS.Item.GetType() == typeof(KrsSchema.JI.RZiSJednostkaInnaRZiSKalk))
+            {
+                var PZiS2 = (KrsSchema.JI.RZiSJednostkaInnaRZiSKalk)ggData.RZiS.Item;
+
+                vars.Add("przychodyZeSprzedazy", PZiS2.A.KwotaA);
+                vars.Add("kosztyDzialalnosci", PZiS2.B.KwotaA);
+                vars.Add("przychodyOperacyjne", PZiS2.G.KwotaA);
+                vars.Add("kosztyOperacyjne", PZiS2.H.KwotaA);
+                vars.Add("przychodyFinansowe", PZiS2.J.KwotaA);
+                vars.Add("kosztyFinansowe", PZiS2.K.KwotaA);
+                vars.Add("wynikBrutto", PZiS2.L.KwotaA);
+                vars.Add("podatekDochodowy", PZiS2.M.KwotaA);
+                vars.Add("wynikNetto", PZiS2.O.KwotaA);
+            }
 
             //BF
             var B = ggData.Bilans;
