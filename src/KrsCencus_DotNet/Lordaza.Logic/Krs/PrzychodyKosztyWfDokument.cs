@@ -69,9 +69,9 @@ namespace Lordaza.Logic.Krs
                     var kalk = (Lordaza.Logic.KrsSchema.JM.RZiSJednostkaMalaRZiSKalk)RZiS.Item;
 
                     vars.Add("sprzedazKrajowa", kalk.A.KwotaA);
-                    vars.Add("wynikFinansowy", kalk.H.KwotaA);
+                    vars.Add("wynikFinansowy", kalk.J.KwotaA);
 
-                    wynik = kalk.H.KwotaA;
+                    wynik = kalk.J.KwotaA;
                 }
             }
             else if (ggData.Item2.GetType() == typeof(Lordaza.Logic.KrsSchema.JM.RZiSJednostkaInna))
@@ -94,9 +94,9 @@ namespace Lordaza.Logic.Krs
 
                     vars.Add("sprzedazKrajowa", kalk.A.KwotaA);
                     vars.Add("sprzedazProdUsl", kalk.A.A_I.KwotaA);
-                    vars.Add("wynikFinansowy", kalk.H.KwotaA);
+                    vars.Add("wynikFinansowy", kalk.L.KwotaA);
 
-                    wynik = kalk.H.KwotaA;
+                    wynik = kalk.L.KwotaA;
                 }
             }
 
@@ -132,12 +132,12 @@ namespace Lordaza.Logic.Krs
                 var kalk = (Lordaza.Logic.KrsSchema.JI.RZiSJednostkaInnaRZiSKalk)RZiS.Item;
 
                 vars.Add("sprzedazKrajowa", kalk.A.KwotaA);
-                vars.Add("wynikFinansowy", kalk.I.KwotaA);
+                vars.Add("wynikFinansowy", kalk.L.KwotaA);
 
                 vars.Add("sprzedazProdUsl", kalk.A.A_I.KwotaA);
                 vars.Add("sprzedazTowarow", "0,00");
 
-                wynik = kalk.I.KwotaA;
+                wynik = kalk.L.KwotaA;
             }
 
             vars.Add("wynikPodatkowy", wynik);
