@@ -27,6 +27,16 @@ namespace Lordaza.Logic.Tests
             return Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sprawozdania", plik);
         }
 
+        /// <summary>
+        /// Kopia sprawozdania z rachunkiem zysków i strat w wariancie kalkulacyjnym (plik rzis) w miejscu wariantu porównawczego
+        /// </summary>
+        public static string ZWariantemKalkulacyjnym(string plik, string rzis)
+        {
+            var kopia = Path.Combine(NowyFolder(), plik);
+            File.WriteAllText(kopia, Regex.Replace(File.ReadAllText(Sprawozdanie(plik)), @"<(\w+):RZiSPor>.*</\1:RZiSPor>", File.ReadAllText(Sprawozdanie(rzis)), RegexOptions.Singleline));
+            return kopia;
+        }
+
         public static string NowyFolder()
         {
             return Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;

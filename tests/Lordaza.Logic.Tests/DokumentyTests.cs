@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Text.RegularExpressions;
 using Xunit;
 
@@ -69,6 +70,20 @@ namespace Lordaza.Logic.Tests
             Assert.Contains(kursy, tekst);
             Assert.Contains($"Wynik finansowy brutto: {wynik} zł", tekst);
             Assert.Contains($"sprzedaży towarów i materiałów: {towary} zł", tekst);
+        }
+
+        [Theory]
+        [InlineData(Dane.Budmar, "RZiSKalk JednostkaInna.xml", "Pozostałe przychody operacyjne: 20 000,00 zł Pozostałe koszty operacyjne: 10 000,00 zł Przychody finansowe: 5 000,00 zł Koszty finansowe: 28 000,00 zł Zysk (strata) brutto: 247 000,00 zł Podatek dochodowy: 47 000,00 zł Zysk (strata) netto: 200 000,00 zł", "247 000,00", "200 000,00")]
+        [InlineData(Dane.Techsoft, "RZiSKalk JednostkaInna.xml", "Pozostałe przychody operacyjne: 20 000,00 zł Pozostałe koszty operacyjne: 10 000,00 zł Przychody finansowe: 5 000,00 zł Koszty finansowe: 28 000,00 zł Zysk (strata) brutto: 247 000,00 zł Podatek dochodowy: 47 000,00 zł Zysk (strata) netto: 200 000,00 zł", "247 000,00", "200 000,00")]
+        [InlineData(Dane.ZielonyOgrod, "RZiSKalk JednostkaMala.xml", "Pozostałe przychody operacyjne: 9 000,00 zł Pozostałe koszty operacyjne: 4 000,00 zł Przychody finansowe: 2 000,00 zł Koszty finansowe: 1 000,00 zł Zysk (strata) brutto: 36 000,00 zł Podatek dochodowy: 7 000,00 zł Zysk (strata) netto: 29 000,00 zł", "36 000,00", "29 000,00")]
+        public void Rachunek_w_wariancie_kalkulacyjnym_daje_wyniki_z_jego_pozycji(string plik, string rzis, string wyniki, string wynikBrutto, string wynikNetto)
+        {
+            var m = Dane.Generuj(Dane.ZWariantemKalkulacyjnym(plik, rzis), ExportType.Word, sprawozdanie: true, protokol: true, przychody: true);
+            var tekst = string.Join(" ", m.KrsFiles.Select(Dane.Tekst));
+
+            Assert.Contains(wyniki, tekst);
+            Assert.Contains($"wynik netto w kwocie {wynikNetto} zł", tekst);
+            Assert.Contains($"Wynik finansowy brutto: {wynikBrutto} zł", tekst);
         }
 
         [Fact]
