@@ -101,67 +101,67 @@ namespace Lordaza.Logic.Krs
 
             if (jm.Item1.GetType() == typeof(KrsSchema.JM.BilansJednostkaMala))
             {
-                var wprowd = ((KrsSchema.JM.BilansJednostkaMala)jm.Item1);
-                vars.Add("kwota", wprowd.Aktywa.KwotaA);
+                var bilans = ((KrsSchema.JM.BilansJednostkaMala)jm.Item1);
+                vars.Add("kwota", bilans.Aktywa.KwotaA);
             }
             else if (jm.Item1.GetType() == typeof(KrsSchema.JM.BilansJednostkaInna))
             {
-                var wprowd = ((KrsSchema.JM.BilansJednostkaInna)jm.Item1);
-                vars.Add("kwota", wprowd.Aktywa.KwotaA);
+                var bilans = ((KrsSchema.JM.BilansJednostkaInna)jm.Item1);
+                vars.Add("kwota", bilans.Aktywa.KwotaA);
             }
 
             if (jm.Item2.GetType() == typeof(KrsSchema.JM.RZiSJednostkaInna))
             {
-                var wprowd = ((KrsSchema.JM.RZiSJednostkaInna)jm.Item2);
-                if (wprowd.Item.GetType() == typeof(KrsSchema.JM.RZiSJednostkaInnaRZiSPor))
+                var RZiS = ((KrsSchema.JM.RZiSJednostkaInna)jm.Item2);
+                if (RZiS.Item.GetType() == typeof(KrsSchema.JM.RZiSJednostkaInnaRZiSPor))
                 {
-                    var rrr = (KrsSchema.JM.RZiSJednostkaInnaRZiSPor)wprowd.Item;
-                    vars.Add("kwotaZysk", rrr.L.KwotaA);
+                    var por = (KrsSchema.JM.RZiSJednostkaInnaRZiSPor)RZiS.Item;
+                    vars.Add("kwotaZysk", por.L.KwotaA);
                 }
-                else if (wprowd.Item.GetType() == typeof(KrsSchema.JM.RZiSJednostkaInnaRZiSKalk))
+                else if (RZiS.Item.GetType() == typeof(KrsSchema.JM.RZiSJednostkaInnaRZiSKalk))
                 {
-                    var rrr = (KrsSchema.JM.RZiSJednostkaInnaRZiSKalk)wprowd.Item;
-                    vars.Add("kwotaZysk", rrr.O.KwotaA);
+                    var kalk = (KrsSchema.JM.RZiSJednostkaInnaRZiSKalk)RZiS.Item;
+                    vars.Add("kwotaZysk", kalk.O.KwotaA);
                 }
             }
             else if (jm.Item2.GetType() == typeof(KrsSchema.JM.RZiSJednostkaMala))
             {
-                var wprowd = ((KrsSchema.JM.RZiSJednostkaMala)jm.Item2);
-                if (wprowd.Item.GetType() == typeof(KrsSchema.JM.RZiSJednostkaMalaRZiSPor))
+                var RZiS = ((KrsSchema.JM.RZiSJednostkaMala)jm.Item2);
+                if (RZiS.Item.GetType() == typeof(KrsSchema.JM.RZiSJednostkaMalaRZiSPor))
                 {
-                    var rrr = (KrsSchema.JM.RZiSJednostkaMalaRZiSPor)wprowd.Item;
-                    vars.Add("kwotaZysk", rrr.J.KwotaA);
+                    var por = (KrsSchema.JM.RZiSJednostkaMalaRZiSPor)RZiS.Item;
+                    vars.Add("kwotaZysk", por.J.KwotaA);
                 }
-                else if (wprowd.Item.GetType() == typeof(KrsSchema.JM.RZiSJednostkaMalaRZiSKalk))
+                else if (RZiS.Item.GetType() == typeof(KrsSchema.JM.RZiSJednostkaMalaRZiSKalk))
                 {
-                    var rrr = (KrsSchema.JM.RZiSJednostkaMalaRZiSKalk)wprowd.Item;
-                    vars.Add("kwotaZysk", rrr.L.KwotaA);
+                    var kalk = (KrsSchema.JM.RZiSJednostkaMalaRZiSKalk)RZiS.Item;
+                    vars.Add("kwotaZysk", kalk.L.KwotaA);
                 }
             }
         }
 
         private void GenerateJednostkaInna(Dictionary<string, object> vars, out DateTime dataKrs)
         {
-            var jm = (KrsSchema.JI.JednostkaInna)jednostka;
+            var ji = (KrsSchema.JI.JednostkaInna)jednostka;
             vars.Add("data", Converters.DateToString(DataUchwal, dateFormat));
             vars.Add("dzien", Converters.DateToString(DataUchwal, dateFormat));
 
-            dataKrs = jm.Naglowek.OkresOd;
+            dataKrs = ji.Naglowek.OkresOd;
 
-            vars.Add("miejscowosc", jm.WprowadzenieDoSprawozdaniaFinansowego.P_1.P_1B.Adres.Miejscowosc);
-            vars.Add("dataBilansu", jm.WprowadzenieDoSprawozdaniaFinansowego.P_3.DataDo.ToFriendlyDate());
+            vars.Add("miejscowosc", ji.WprowadzenieDoSprawozdaniaFinansowego.P_1.P_1B.Adres.Miejscowosc);
+            vars.Add("dataBilansu", ji.WprowadzenieDoSprawozdaniaFinansowego.P_3.DataDo.ToFriendlyDate());
 
-            vars.Add("kwota", Converters.DecimalToString(jm.Bilans.Aktywa.KwotaA));
+            vars.Add("kwota", Converters.DecimalToString(ji.Bilans.Aktywa.KwotaA));
 
-            if (jm.RZiS.Item.GetType() == typeof(KrsSchema.JI.RZiSJednostkaInnaRZiSPor))
+            if (ji.RZiS.Item.GetType() == typeof(KrsSchema.JI.RZiSJednostkaInnaRZiSPor))
             {
-                var rrr = (KrsSchema.JI.RZiSJednostkaInnaRZiSPor)jm.RZiS.Item;
-                vars.Add("kwotaZysk", rrr.L.KwotaA);
+                var por = (KrsSchema.JI.RZiSJednostkaInnaRZiSPor)ji.RZiS.Item;
+                vars.Add("kwotaZysk", por.L.KwotaA);
             }
-            else if (jm.RZiS.Item.GetType() == typeof(KrsSchema.JI.RZiSJednostkaInnaRZiSKalk))
+            else if (ji.RZiS.Item.GetType() == typeof(KrsSchema.JI.RZiSJednostkaInnaRZiSKalk))
             {
-                var rrr = (KrsSchema.JI.RZiSJednostkaInnaRZiSKalk)jm.RZiS.Item;
-                vars.Add("kwotaZysk", rrr.O.KwotaA);
+                var kalk = (KrsSchema.JI.RZiSJednostkaInnaRZiSKalk)ji.RZiS.Item;
+                vars.Add("kwotaZysk", kalk.O.KwotaA);
             }
         }
         #endregion generate
