@@ -39,16 +39,16 @@ namespace Lordaza.Logic.Krs
 
         private void GenerateJednostkaMala(Dictionary<string, object> vars, out DateTime dataKrs)
         {
-            var ggData = (KrsSchema.JM.JednostkaMala)jednostka;
+            var jm = (KrsSchema.JM.JednostkaMala)jednostka;
 
-            dataKrs = ggData.Naglowek.OkresOd;
+            dataKrs = jm.Naglowek.OkresOd;
         }
 
         private void GenerateJednostkaInna(Dictionary<string, object> vars, out DateTime dataKrs)
         {
-            var ggData = (KrsSchema.JI.JednostkaInna)jednostka;
+            var ji = (KrsSchema.JI.JednostkaInna)jednostka;
 
-            dataKrs = ggData.Naglowek.OkresOd;
+            dataKrs = ji.Naglowek.OkresOd;
         }
     }
 }

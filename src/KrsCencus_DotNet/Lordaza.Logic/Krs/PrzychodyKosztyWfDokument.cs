@@ -42,17 +42,17 @@ namespace Lordaza.Logic.Krs
 
         private void GenerateJednostkaMala(Dictionary<string, object> vars, out DateTime dataKrs, out DateTime okresDo)
         {
-            var ggData = (KrsSchema.JM.JednostkaMala)jednostka;
+            var jm = (KrsSchema.JM.JednostkaMala)jednostka;
 
-            vars.Add("data", Common.Functions.Converters.DateToString(ggData.Naglowek.DataSporzadzenia, dateFormat));
-            dataKrs = ggData.Naglowek.OkresOd;
-            okresDo = ggData.Naglowek.OkresDo;
+            vars.Add("data", Common.Functions.Converters.DateToString(jm.Naglowek.DataSporzadzenia, dateFormat));
+            dataKrs = jm.Naglowek.OkresOd;
+            okresDo = jm.Naglowek.OkresDo;
 
             decimal wynik = 0.0M;
 
-            if (ggData.Item2.GetType() == typeof(Lordaza.Logic.KrsSchema.JM.RZiSJednostkaMala))
+            if (jm.Item2.GetType() == typeof(Lordaza.Logic.KrsSchema.JM.RZiSJednostkaMala))
             {
-                var RZiS = (Lordaza.Logic.KrsSchema.JM.RZiSJednostkaMala)ggData.Item2;
+                var RZiS = (Lordaza.Logic.KrsSchema.JM.RZiSJednostkaMala)jm.Item2;
                 if (RZiS.Item.GetType() == typeof(Lordaza.Logic.KrsSchema.JM.RZiSJednostkaMalaRZiSPor))
                 {
                     var por = (Lordaza.Logic.KrsSchema.JM.RZiSJednostkaMalaRZiSPor)RZiS.Item;
@@ -74,9 +74,9 @@ namespace Lordaza.Logic.Krs
                     wynik = kalk.J.KwotaA;
                 }
             }
-            else if (ggData.Item2.GetType() == typeof(Lordaza.Logic.KrsSchema.JM.RZiSJednostkaInna))
+            else if (jm.Item2.GetType() == typeof(Lordaza.Logic.KrsSchema.JM.RZiSJednostkaInna))
             {
-                var RZiS = (Lordaza.Logic.KrsSchema.JM.RZiSJednostkaInna)ggData.Item2;
+                var RZiS = (Lordaza.Logic.KrsSchema.JM.RZiSJednostkaInna)jm.Item2;
                 if (RZiS.Item.GetType() == typeof(Lordaza.Logic.KrsSchema.JM.RZiSJednostkaInnaRZiSPor))
                 {
                     var por = (Lordaza.Logic.KrsSchema.JM.RZiSJednostkaInnaRZiSPor)RZiS.Item;
@@ -106,16 +106,16 @@ namespace Lordaza.Logic.Krs
 
         private void GenerateJednostkaInna(Dictionary<string, object> vars, out DateTime dataKrs, out DateTime okresDo)
         {
-            var ggData = (KrsSchema.JI.JednostkaInna)jednostka;
+            var ji = (KrsSchema.JI.JednostkaInna)jednostka;
 
-            vars.Add("data", Common.Functions.Converters.DateToString(ggData.Naglowek.DataSporzadzenia, dateFormat));
-            dataKrs = ggData.Naglowek.OkresOd;
-            okresDo = ggData.Naglowek.OkresDo;
+            vars.Add("data", Common.Functions.Converters.DateToString(ji.Naglowek.DataSporzadzenia, dateFormat));
+            dataKrs = ji.Naglowek.OkresOd;
+            okresDo = ji.Naglowek.OkresDo;
 
             decimal wynik = 0.0M;
 
-            //PZiS
-            var RZiS = ggData.RZiS;
+            //RZiS
+            var RZiS = ji.RZiS;
             if (RZiS.Item.GetType() == typeof(Lordaza.Logic.KrsSchema.JI.RZiSJednostkaInnaRZiSPor))
             {
                 var por = (Lordaza.Logic.KrsSchema.JI.RZiSJednostkaInnaRZiSPor)RZiS.Item;

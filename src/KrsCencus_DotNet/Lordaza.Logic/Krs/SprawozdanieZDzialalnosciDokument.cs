@@ -80,101 +80,101 @@ namespace Lordaza.Logic.Krs
 
         private void GenerateJednostkaMala(Dictionary<string, object> vars, out DateTime dataKrs)
         {
-            var ggData = (KrsSchema.JM.JednostkaMala)jednostka;
+            var jm = (KrsSchema.JM.JednostkaMala)jednostka;
 
-            dataKrs = ggData.Naglowek.OkresOd;
+            dataKrs = jm.Naglowek.OkresOd;
 
-            if (ggData.Item.GetType() == typeof(KrsSchema.JM.JednostkaMalaWprowadzenieDoSprawozdaniaFinansowegoJednostkaMala))
+            if (jm.Item.GetType() == typeof(KrsSchema.JM.JednostkaMalaWprowadzenieDoSprawozdaniaFinansowegoJednostkaMala))
             {
-                var WPSF = (Lordaza.Logic.KrsSchema.JM.JednostkaMalaWprowadzenieDoSprawozdaniaFinansowegoJednostkaMala)ggData.Item;
+                var WPSF = (Lordaza.Logic.KrsSchema.JM.JednostkaMalaWprowadzenieDoSprawozdaniaFinansowegoJednostkaMala)jm.Item;
 
                 vars.Add("sadMiejscowosc", WPSF.P_1.P_1A.Siedziba.Miejscowosc);
 
-                var PZiS = (Lordaza.Logic.KrsSchema.JM.RZiSJednostkaMala)ggData.Item2;
-                if (PZiS.Item.GetType() == typeof(KrsSchema.JM.RZiSJednostkaMalaRZiSPor))
+                var RZiS = (Lordaza.Logic.KrsSchema.JM.RZiSJednostkaMala)jm.Item2;
+                if (RZiS.Item.GetType() == typeof(KrsSchema.JM.RZiSJednostkaMalaRZiSPor))
                 {
-                    var PZiS2 = (KrsSchema.JM.RZiSJednostkaMalaRZiSPor)PZiS.Item;
+                    var por = (KrsSchema.JM.RZiSJednostkaMalaRZiSPor)RZiS.Item;
 
-                    vars.Add("przychodyZeSprzedazy", Common.Functions.Converters.DecimalToString(PZiS2.A.KwotaA));
-                    vars.Add("kosztyDzialalnosci", Common.Functions.Converters.DecimalToString(PZiS2.B.KwotaA));
-                    vars.Add("przychodyOperacyjne", Common.Functions.Converters.DecimalToString(PZiS2.D.KwotaA));
-                    vars.Add("kosztyOperacyjne", Common.Functions.Converters.DecimalToString(PZiS2.E.KwotaA));
-                    vars.Add("przychodyFinansowe", Common.Functions.Converters.DecimalToString(PZiS2.F.KwotaA));
-                    vars.Add("kosztyFinansowe", Common.Functions.Converters.DecimalToString(PZiS2.G.KwotaA));
-                    vars.Add("wynikBrutto", Common.Functions.Converters.DecimalToString(PZiS2.H.KwotaA));
-                    vars.Add("podatekDochodowy", Common.Functions.Converters.DecimalToString(PZiS2.I.KwotaA));
-                    vars.Add("wynikNetto", Common.Functions.Converters.DecimalToString(PZiS2.J.KwotaA));
+                    vars.Add("przychodyZeSprzedazy", Common.Functions.Converters.DecimalToString(por.A.KwotaA));
+                    vars.Add("kosztyDzialalnosci", Common.Functions.Converters.DecimalToString(por.B.KwotaA));
+                    vars.Add("przychodyOperacyjne", Common.Functions.Converters.DecimalToString(por.D.KwotaA));
+                    vars.Add("kosztyOperacyjne", Common.Functions.Converters.DecimalToString(por.E.KwotaA));
+                    vars.Add("przychodyFinansowe", Common.Functions.Converters.DecimalToString(por.F.KwotaA));
+                    vars.Add("kosztyFinansowe", Common.Functions.Converters.DecimalToString(por.G.KwotaA));
+                    vars.Add("wynikBrutto", Common.Functions.Converters.DecimalToString(por.H.KwotaA));
+                    vars.Add("podatekDochodowy", Common.Functions.Converters.DecimalToString(por.I.KwotaA));
+                    vars.Add("wynikNetto", Common.Functions.Converters.DecimalToString(por.J.KwotaA));
                 }
-                else if (PZiS.Item.GetType() == typeof(KrsSchema.JM.RZiSJednostkaMalaRZiSKalk))
+                else if (RZiS.Item.GetType() == typeof(KrsSchema.JM.RZiSJednostkaMalaRZiSKalk))
                 {
-                    var PZiS2 = (KrsSchema.JM.RZiSJednostkaMalaRZiSKalk)PZiS.Item;
+                    var kalk = (KrsSchema.JM.RZiSJednostkaMalaRZiSKalk)RZiS.Item;
 
-                    vars.Add("przychodyZeSprzedazy", Common.Functions.Converters.DecimalToString(PZiS2.A.KwotaA));
-                    vars.Add("kosztyDzialalnosci", Common.Functions.Converters.DecimalToString(PZiS2.B.KwotaA));
-                    vars.Add("przychodyOperacyjne", Common.Functions.Converters.DecimalToString(PZiS2.F.KwotaA));
-                    vars.Add("kosztyOperacyjne", Common.Functions.Converters.DecimalToString(PZiS2.G.KwotaA));
-                    vars.Add("przychodyFinansowe", Common.Functions.Converters.DecimalToString(PZiS2.H.KwotaA));
-                    vars.Add("kosztyFinansowe", Common.Functions.Converters.DecimalToString(PZiS2.I.KwotaA));
-                    vars.Add("wynikBrutto", Common.Functions.Converters.DecimalToString(PZiS2.J.KwotaA));
-                    vars.Add("podatekDochodowy", Common.Functions.Converters.DecimalToString(PZiS2.K.KwotaA));
-                    vars.Add("wynikNetto", Common.Functions.Converters.DecimalToString(PZiS2.L.KwotaA));
+                    vars.Add("przychodyZeSprzedazy", Common.Functions.Converters.DecimalToString(kalk.A.KwotaA));
+                    vars.Add("kosztyDzialalnosci", Common.Functions.Converters.DecimalToString(kalk.B.KwotaA));
+                    vars.Add("przychodyOperacyjne", Common.Functions.Converters.DecimalToString(kalk.F.KwotaA));
+                    vars.Add("kosztyOperacyjne", Common.Functions.Converters.DecimalToString(kalk.G.KwotaA));
+                    vars.Add("przychodyFinansowe", Common.Functions.Converters.DecimalToString(kalk.H.KwotaA));
+                    vars.Add("kosztyFinansowe", Common.Functions.Converters.DecimalToString(kalk.I.KwotaA));
+                    vars.Add("wynikBrutto", Common.Functions.Converters.DecimalToString(kalk.J.KwotaA));
+                    vars.Add("podatekDochodowy", Common.Functions.Converters.DecimalToString(kalk.K.KwotaA));
+                    vars.Add("wynikNetto", Common.Functions.Converters.DecimalToString(kalk.L.KwotaA));
                 }
 
-                if (ggData.Item1.GetType() == typeof(KrsSchema.JM.BilansJednostkaMala))
+                if (jm.Item1.GetType() == typeof(KrsSchema.JM.BilansJednostkaMala))
                 {
-                    KrsSchema.JM.BilansJednostkaMala b = (KrsSchema.JM.BilansJednostkaMala)ggData.Item1;
+                    KrsSchema.JM.BilansJednostkaMala b = (KrsSchema.JM.BilansJednostkaMala)jm.Item1;
                     vars.Add("kapitalPodstawowy", Common.Functions.Converters.DecimalToString(b.Pasywa.Pasywa_A.Pasywa_A_I.KwotaA));
                 }
-                else if (ggData.Item1.GetType() == typeof(KrsSchema.JM.BilansJednostkaInna))
+                else if (jm.Item1.GetType() == typeof(KrsSchema.JM.BilansJednostkaInna))
                 {
-                    KrsSchema.JM.BilansJednostkaInna b = (KrsSchema.JM.BilansJednostkaInna)ggData.Item1;
+                    KrsSchema.JM.BilansJednostkaInna b = (KrsSchema.JM.BilansJednostkaInna)jm.Item1;
                     vars.Add("kapitalPodstawowy", Common.Functions.Converters.DecimalToString(b.Pasywa.Pasywa_A.Pasywa_A_I.KwotaA));
                 }
             }
-            else if (ggData.Item.GetType() == typeof(Lordaza.Logic.KrsSchema.JM.JednostkaMalaWprowadzenieDoSprawozdaniaFinansowegoJednostkaInna))
+            else if (jm.Item.GetType() == typeof(Lordaza.Logic.KrsSchema.JM.JednostkaMalaWprowadzenieDoSprawozdaniaFinansowegoJednostkaInna))
             {
-                var WPSF = (Lordaza.Logic.KrsSchema.JM.JednostkaMalaWprowadzenieDoSprawozdaniaFinansowegoJednostkaInna)ggData.Item;
+                var WPSF = (Lordaza.Logic.KrsSchema.JM.JednostkaMalaWprowadzenieDoSprawozdaniaFinansowegoJednostkaInna)jm.Item;
 
                 vars.Add("sadMiejscowosc", WPSF.P_1.P_1A.Siedziba.Miejscowosc);
 
-                var PZiS = (KrsSchema.JM.RZiSJednostkaInna)ggData.Item2;
-                if (PZiS.Item.GetType() == typeof(KrsSchema.JM.RZiSJednostkaInnaRZiSPor))
+                var RZiS = (KrsSchema.JM.RZiSJednostkaInna)jm.Item2;
+                if (RZiS.Item.GetType() == typeof(KrsSchema.JM.RZiSJednostkaInnaRZiSPor))
                 {
-                    var PZiS2 = (KrsSchema.JM.RZiSJednostkaInnaRZiSPor)PZiS.Item;
+                    var por = (KrsSchema.JM.RZiSJednostkaInnaRZiSPor)RZiS.Item;
 
-                    vars.Add("przychodyZeSprzedazy", PZiS2.A.KwotaA);
-                    vars.Add("kosztyDzialalnosci", PZiS2.B.KwotaA);
-                    vars.Add("przychodyOperacyjne", PZiS2.D.KwotaA);
-                    vars.Add("kosztyOperacyjne", PZiS2.E.KwotaA);
-                    vars.Add("przychodyFinansowe", PZiS2.G.KwotaA);
-                    vars.Add("kosztyFinansowe", PZiS2.H.KwotaA);
-                    vars.Add("wynikBrutto", PZiS2.I.KwotaA);
-                    vars.Add("podatekDochodowy", PZiS2.J.KwotaA);
-                    vars.Add("wynikNetto", PZiS2.L.KwotaA);
+                    vars.Add("przychodyZeSprzedazy", por.A.KwotaA);
+                    vars.Add("kosztyDzialalnosci", por.B.KwotaA);
+                    vars.Add("przychodyOperacyjne", por.D.KwotaA);
+                    vars.Add("kosztyOperacyjne", por.E.KwotaA);
+                    vars.Add("przychodyFinansowe", por.G.KwotaA);
+                    vars.Add("kosztyFinansowe", por.H.KwotaA);
+                    vars.Add("wynikBrutto", por.I.KwotaA);
+                    vars.Add("podatekDochodowy", por.J.KwotaA);
+                    vars.Add("wynikNetto", por.L.KwotaA);
                 }
-                else if(PZiS.Item.GetType() == typeof(KrsSchema.JM.RZiSJednostkaInnaRZiSKalk))
+                else if(RZiS.Item.GetType() == typeof(KrsSchema.JM.RZiSJednostkaInnaRZiSKalk))
                 {
-                    var PZiS2 = (KrsSchema.JM.RZiSJednostkaInnaRZiSKalk)PZiS.Item;
+                    var kalk = (KrsSchema.JM.RZiSJednostkaInnaRZiSKalk)RZiS.Item;
 
-                    vars.Add("przychodyZeSprzedazy", PZiS2.A.KwotaA);
-                    vars.Add("kosztyDzialalnosci", PZiS2.B.KwotaA);
-                    vars.Add("przychodyOperacyjne", PZiS2.G.KwotaA);
-                    vars.Add("kosztyOperacyjne", PZiS2.H.KwotaA);
-                    vars.Add("przychodyFinansowe", PZiS2.J.KwotaA);
-                    vars.Add("kosztyFinansowe", PZiS2.K.KwotaA);
-                    vars.Add("wynikBrutto", PZiS2.L.KwotaA);
-                    vars.Add("podatekDochodowy", PZiS2.M.KwotaA);
-                    vars.Add("wynikNetto", PZiS2.O.KwotaA);
+                    vars.Add("przychodyZeSprzedazy", kalk.A.KwotaA);
+                    vars.Add("kosztyDzialalnosci", kalk.B.KwotaA);
+                    vars.Add("przychodyOperacyjne", kalk.G.KwotaA);
+                    vars.Add("kosztyOperacyjne", kalk.H.KwotaA);
+                    vars.Add("przychodyFinansowe", kalk.J.KwotaA);
+                    vars.Add("kosztyFinansowe", kalk.K.KwotaA);
+                    vars.Add("wynikBrutto", kalk.L.KwotaA);
+                    vars.Add("podatekDochodowy", kalk.M.KwotaA);
+                    vars.Add("wynikNetto", kalk.O.KwotaA);
                 }
 
-                if (ggData.Item1.GetType() == typeof(KrsSchema.JM.BilansJednostkaMala))
+                if (jm.Item1.GetType() == typeof(KrsSchema.JM.BilansJednostkaMala))
                 {
-                    KrsSchema.JM.BilansJednostkaMala b = (KrsSchema.JM.BilansJednostkaMala)ggData.Item1;
+                    KrsSchema.JM.BilansJednostkaMala b = (KrsSchema.JM.BilansJednostkaMala)jm.Item1;
                     vars.Add("kapitalPodstawowy", b.Pasywa.Pasywa_A.Pasywa_A_I.KwotaA);
                 }
-                else if (ggData.Item1.GetType() == typeof(KrsSchema.JM.BilansJednostkaInna))
+                else if (jm.Item1.GetType() == typeof(KrsSchema.JM.BilansJednostkaInna))
                 {
-                    KrsSchema.JM.BilansJednostkaInna b = (KrsSchema.JM.BilansJednostkaInna)ggData.Item1;
+                    KrsSchema.JM.BilansJednostkaInna b = (KrsSchema.JM.BilansJednostkaInna)jm.Item1;
                     vars.Add("kapitalPodstawowy", b.Pasywa.Pasywa_A.Pasywa_A_I.KwotaA);
                 }
             }
@@ -182,45 +182,45 @@ namespace Lordaza.Logic.Krs
 
         private void GenerateJednostkaInna(Dictionary<string, object> vars, out DateTime dataKrs)
         {
-            var ggData = (KrsSchema.JI.JednostkaInna)jednostka;
+            var ji = (KrsSchema.JI.JednostkaInna)jednostka;
 
-            dataKrs = ggData.Naglowek.OkresOd;
+            dataKrs = ji.Naglowek.OkresOd;
 
 
-            vars.Add("sadMiejscowosc", ggData.WprowadzenieDoSprawozdaniaFinansowego.P_1.P_1A.Siedziba.Miejscowosc);
+            vars.Add("sadMiejscowosc", ji.WprowadzenieDoSprawozdaniaFinansowego.P_1.P_1A.Siedziba.Miejscowosc);
 
-            //PZiS
-            if (ggData.RZiS.Item.GetType() == typeof(KrsSchema.JI.RZiSJednostkaInnaRZiSPor))
+            //RZiS
+            if (ji.RZiS.Item.GetType() == typeof(KrsSchema.JI.RZiSJednostkaInnaRZiSPor))
             {
-                var PZiS2 = (KrsSchema.JI.RZiSJednostkaInnaRZiSPor)ggData.RZiS.Item;
+                var por = (KrsSchema.JI.RZiSJednostkaInnaRZiSPor)ji.RZiS.Item;
 
-                vars.Add("przychodyZeSprzedazy", PZiS2.A.KwotaA);
-                vars.Add("kosztyDzialalnosci", PZiS2.B.KwotaA);
-                vars.Add("przychodyOperacyjne", PZiS2.D.KwotaA);
-                vars.Add("kosztyOperacyjne", PZiS2.E.KwotaA);
-                vars.Add("przychodyFinansowe", PZiS2.G.KwotaA);
-                vars.Add("kosztyFinansowe", PZiS2.H.KwotaA);
-                vars.Add("wynikBrutto", PZiS2.I.KwotaA);
-                vars.Add("podatekDochodowy", PZiS2.J.KwotaA);
-                vars.Add("wynikNetto", PZiS2.L.KwotaA);
+                vars.Add("przychodyZeSprzedazy", por.A.KwotaA);
+                vars.Add("kosztyDzialalnosci", por.B.KwotaA);
+                vars.Add("przychodyOperacyjne", por.D.KwotaA);
+                vars.Add("kosztyOperacyjne", por.E.KwotaA);
+                vars.Add("przychodyFinansowe", por.G.KwotaA);
+                vars.Add("kosztyFinansowe", por.H.KwotaA);
+                vars.Add("wynikBrutto", por.I.KwotaA);
+                vars.Add("podatekDochodowy", por.J.KwotaA);
+                vars.Add("wynikNetto", por.L.KwotaA);
             }
-            else if (ggData.RZiS.Item.GetType() == typeof(KrsSchema.JI.RZiSJednostkaInnaRZiSKalk))
+            else if (ji.RZiS.Item.GetType() == typeof(KrsSchema.JI.RZiSJednostkaInnaRZiSKalk))
             {
-                var PZiS2 = (KrsSchema.JI.RZiSJednostkaInnaRZiSKalk)ggData.RZiS.Item;
+                var kalk = (KrsSchema.JI.RZiSJednostkaInnaRZiSKalk)ji.RZiS.Item;
 
-                vars.Add("przychodyZeSprzedazy", PZiS2.A.KwotaA);
-                vars.Add("kosztyDzialalnosci", PZiS2.B.KwotaA);
-                vars.Add("przychodyOperacyjne", PZiS2.G.KwotaA);
-                vars.Add("kosztyOperacyjne", PZiS2.H.KwotaA);
-                vars.Add("przychodyFinansowe", PZiS2.J.KwotaA);
-                vars.Add("kosztyFinansowe", PZiS2.K.KwotaA);
-                vars.Add("wynikBrutto", PZiS2.L.KwotaA);
-                vars.Add("podatekDochodowy", PZiS2.M.KwotaA);
-                vars.Add("wynikNetto", PZiS2.O.KwotaA);
+                vars.Add("przychodyZeSprzedazy", kalk.A.KwotaA);
+                vars.Add("kosztyDzialalnosci", kalk.B.KwotaA);
+                vars.Add("przychodyOperacyjne", kalk.G.KwotaA);
+                vars.Add("kosztyOperacyjne", kalk.H.KwotaA);
+                vars.Add("przychodyFinansowe", kalk.J.KwotaA);
+                vars.Add("kosztyFinansowe", kalk.K.KwotaA);
+                vars.Add("wynikBrutto", kalk.L.KwotaA);
+                vars.Add("podatekDochodowy", kalk.M.KwotaA);
+                vars.Add("wynikNetto", kalk.O.KwotaA);
             }
 
             //BF
-            var B = ggData.Bilans;
+            var B = ji.Bilans;
             vars.Add("kapitalPodstawowy", B.Pasywa.Pasywa_A.Pasywa_A_I.KwotaA);
         }
     }
