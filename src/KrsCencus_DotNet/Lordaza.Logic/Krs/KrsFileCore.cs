@@ -53,15 +53,14 @@ namespace Lordaza.Logic.Krs
             var resources = asm.GetManifestResourceNames();
             var end_txt = $"Lordaza.Logic.KrsFiles.{f}";
 
-            var buf_txt = resources.FirstOrDefault(q => q.EndsWith(end_txt));
+            var resourceName = resources.FirstOrDefault(q => q.EndsWith(end_txt));
             
-            if(string.IsNullOrEmpty(buf_txt))
+            if(string.IsNullOrEmpty(resourceName))
             {
                 return null;
             }
 
-            var s = asm.GetManifestResourceStream(buf_txt);
-            return s;
+            return asm.GetManifestResourceStream(resourceName);
         }
 
         public virtual void Init(object jednostka, TypJednostkiKrs typ, ExportType exportType, string destDir, BIRService.Models.DanePodmiotu podmiotDane, List<BIRService.Models.PkdItem> pkd, List<CRBR_V4.SpolkaIBeneficjenciApiZapytaniaTyp> wspolnicy)
@@ -73,7 +72,7 @@ namespace Lordaza.Logic.Krs
             this.pkd = pkd;
             this.wspolnicy = wspolnicy;
             this.DestDir = destDir;
-            this.outputFile = string.Format("{0} {1} {2}_{3}.{4}", this.Nazwa, podmiotDane.Nip, Common.Functions.Converters.DateToString(DateTime.Now), DateTime.Now.Millisecond, exportType == 0 ? "docx" : "pdf");
+            this.outputFile = string.Format("{0} {1} {2}_{3}.{4}", this.Nazwa, podmiotDane.Nip, Common.Functions.Converters.DateToString(DateTime.Now), DateTime.Now.Millisecond, exportType == ExportType.Word ? "docx" : "pdf");
         }
 
         public virtual string Generate(Dictionary<string, object> daneGl)
